@@ -492,6 +492,8 @@ namespace emailsgenerator
 			listBox3.Items.Clear();
 			server.Clear();
 			addon.Clear();
+			listBox2.Items.Clear();
+			listBox1.Items.Clear();
 		}
 
 		private void menuItem7_Click_1(object sender, System.EventArgs e)
