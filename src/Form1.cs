@@ -173,8 +173,8 @@ namespace emailsgenerator
 					return;
 			}
 		
-			// listBox3 collects the servers used, typed ones first and then checked ones. It is
-			// emptied only by button6_Click and menuItem6_Click_1.
+			// listBox3 lists this run's servers, typed ones first and then checked ones.
+			listBox3.Items.Clear();
 			foreach(string st2 in listBox2.Items)
 			{
 				listBox3.Items.Add(st2);
@@ -526,6 +526,7 @@ namespace emailsgenerator
 					return;
 			}
 		
+			listBox3.Items.Clear();
 			foreach(string st2 in listBox2.Items)
 			{
 				listBox3.Items.Add(st2);
