@@ -315,7 +315,7 @@ namespace emailsgenerator
 			// The true argument lets the reader pick the encoding from a byte order mark when one
 			// is present.
 			StreamReader ste=new StreamReader(ss.FileName,true);
-			string redd=System.Convert.ToString(ste.ReadToEnd());
+			string redd=ste.ReadToEnd();
 			
 			ste.Close();
 			// The file contents replace the current list rather than being added to it.
@@ -331,7 +331,7 @@ namespace emailsgenerator
 				return;
 			}
 			StreamReader ste=new StreamReader(ss.FileName,true);
-			string redd=System.Convert.ToString(ste.ReadToEnd());
+			string redd=ste.ReadToEnd();
 			
 			ste.Close();
 			richTextBox1.Text=redd;
@@ -461,7 +461,7 @@ namespace emailsgenerator
 				return;
 			}
 			StreamReader ste=new StreamReader(ss.FileName,true);
-			string redd=System.Convert.ToString(ste.ReadToEnd());
+			string redd=ste.ReadToEnd();
 			
 			ste.Close();
 			richTextBox1.Text=redd;
