@@ -104,10 +104,10 @@ namespace emailsgenerator
 		/// Buffers filled during one generation run and reset to "" at its end. They start as null,
 		/// which C# string concatenation treats as empty.
 		/// </summary>
-		public string servers;
-		public string addons;
-		public string need1;
-		public string need2;
+		public string typedServersTypedAddons;
+		public string checkedServersTypedAddons;
+		public string typedServersCheckedAddons;
+		public string checkedServersCheckedAddons;
 		
 		private System.ComponentModel.Container components = null;
 
@@ -175,66 +175,66 @@ namespace emailsgenerator
 		
 			// listBox3 lists this run's servers, typed ones first and then checked ones.
 			listBox3.Items.Clear();
-			foreach(string st2 in listBox2.Items)
+			foreach(string typedServer in listBox2.Items)
 			{
-				listBox3.Items.Add(st2);
+				listBox3.Items.Add(typedServer);
 			}
-			foreach(string st3 in checkedListBox1.CheckedItems)
+			foreach(string checkedServer in checkedListBox1.CheckedItems)
 			{
-				listBox3.Items.Add(st3);
+				listBox3.Items.Add(checkedServer);
 			}
 			
 			// Output order is typed servers with typed addons, then with checked addons, then
 			// checked servers with typed addons, then with checked addons.
-			foreach(string comb in server)
+			foreach(string typedServer in server)
 			{
 
-				foreach(string comb3 in addon)
+				foreach(string typedAddon in addon)
 				{
-					servers =servers+nam+comb3+"@"+comb+"\n";
+					typedServersTypedAddons =typedServersTypedAddons+nam+typedAddon+"@"+typedServer+"\n";
 				}
 
-				foreach(string comb1 in checkedListBox2.CheckedItems)
+				foreach(string checkedAddon in checkedListBox2.CheckedItems)
 					{
-						need1=need1+nam+comb1+"@"+comb+"\n";
+						typedServersCheckedAddons=typedServersCheckedAddons+nam+checkedAddon+"@"+typedServer+"\n";
 					}
 
 			}
 			
 			
-			richTextBox1.Text=servers;
-			richTextBox1.Text+=need1;
+			richTextBox1.Text=typedServersTypedAddons;
+			richTextBox1.Text+=typedServersCheckedAddons;
 			
-			foreach(string combo in checkedListBox1.CheckedItems)
+			foreach(string checkedServer in checkedListBox1.CheckedItems)
 			{
 
-				foreach(string i in addon)
+				foreach(string typedAddon in addon)
 				{
-					addons=addons+nam+i+"@"+combo+"\n";
+					checkedServersTypedAddons=checkedServersTypedAddons+nam+typedAddon+"@"+checkedServer+"\n";
 				}
 
-				foreach(string coz in checkedListBox2.CheckedItems)
+				foreach(string checkedAddon in checkedListBox2.CheckedItems)
 				{
-					need2=need2+nam+coz+"@"+combo+"\n";
+					checkedServersCheckedAddons=checkedServersCheckedAddons+nam+checkedAddon+"@"+checkedServer+"\n";
 				}
 			}
-			richTextBox1.Text+=addons;
-			richTextBox1.Text+=need2;
+			richTextBox1.Text+=checkedServersTypedAddons;
+			richTextBox1.Text+=checkedServersCheckedAddons;
 						// Every address ends in "\n", so Lines holds one trailing empty entry.
 						// Three addresses give four lines and a count of 3.
-						int lines=richTextBox1.Lines.Length-1;
-						int y=listBox3.Items.Count;
+						int emailCount=richTextBox1.Lines.Length-1;
+						int serverCount=listBox3.Items.Count;
 						
 						// Typed addons are counted from listBox1, which mirrors the addon list.
-						int x=listBox1.Items.Count+checkedListBox2.CheckedItems.Count;
+						int addonCount=listBox1.Items.Count+checkedListBox2.CheckedItems.Count;
 						
-						label2.Text=lines.ToString()+" emails generated Using "+y.ToString()+" servers and "+x.ToString()+" addons.";
+						label2.Text=emailCount.ToString()+" emails generated Using "+serverCount.ToString()+" servers and "+addonCount.ToString()+" addons.";
 			// Without this reset, the next click would repeat this run's addresses ahead of the
 			// new ones.
-			servers="";
-			addons="";
-			need1="";
-			need2="";
+			typedServersTypedAddons="";
+			checkedServersTypedAddons="";
+			typedServersCheckedAddons="";
+			checkedServersCheckedAddons="";
 			
 		}
 
@@ -527,54 +527,54 @@ namespace emailsgenerator
 			}
 		
 			listBox3.Items.Clear();
-			foreach(string st2 in listBox2.Items)
+			foreach(string typedServer in listBox2.Items)
 			{
-				listBox3.Items.Add(st2);
+				listBox3.Items.Add(typedServer);
 			}
-			foreach(string st3 in checkedListBox1.CheckedItems)
+			foreach(string checkedServer in checkedListBox1.CheckedItems)
 			{
-				listBox3.Items.Add(st3);
+				listBox3.Items.Add(checkedServer);
 			}
 			
-			foreach(string comb in server)
+			foreach(string typedServer in server)
 			{
 
-				foreach(string comb3 in addon)
+				foreach(string typedAddon in addon)
 				{
-					servers =servers+nam+comb3+"@"+comb+"\n";
+					typedServersTypedAddons =typedServersTypedAddons+nam+typedAddon+"@"+typedServer+"\n";
 				}
 
-				foreach(string comb1 in checkedListBox2.CheckedItems)
+				foreach(string checkedAddon in checkedListBox2.CheckedItems)
 					{
-						need1=need1+nam+comb1+"@"+comb+"\n";
+						typedServersCheckedAddons=typedServersCheckedAddons+nam+checkedAddon+"@"+typedServer+"\n";
 					}
 
 			}
 			
 			
-			richTextBox1.Text=servers;
-			richTextBox1.Text+=need1;
+			richTextBox1.Text=typedServersTypedAddons;
+			richTextBox1.Text+=typedServersCheckedAddons;
 			
-			foreach(string combo in checkedListBox1.CheckedItems)
+			foreach(string checkedServer in checkedListBox1.CheckedItems)
 			{
 
-				foreach(string i in addon)
+				foreach(string typedAddon in addon)
 				{
-					addons=addons+nam+i+"@"+combo+"\n";
+					checkedServersTypedAddons=checkedServersTypedAddons+nam+typedAddon+"@"+checkedServer+"\n";
 				}
 
-				foreach(string coz in checkedListBox2.CheckedItems)
+				foreach(string checkedAddon in checkedListBox2.CheckedItems)
 				{
-					need2=need2+nam+coz+"@"+combo+"\n";
+					checkedServersCheckedAddons=checkedServersCheckedAddons+nam+checkedAddon+"@"+checkedServer+"\n";
 				}
 			}
-			richTextBox1.Text+=addons;
-			richTextBox1.Text+=need2;
+			richTextBox1.Text+=checkedServersTypedAddons;
+			richTextBox1.Text+=checkedServersCheckedAddons;
 			// Resets the buffers so the next run starts empty.
-			servers="";
-			addons="";
-			need1="";
-			need2="";
+			typedServersTypedAddons="";
+			checkedServersTypedAddons="";
+			typedServersCheckedAddons="";
+			checkedServersCheckedAddons="";
 		}
 
 		private void menuItem14_Click_1(object sender, System.EventArgs e)
