@@ -65,7 +65,7 @@ namespace emailsgenerator
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
 			this.Text = "About";
-			this.Load += new System.EventHandler(this.Form11_Load);
+			this.Load += new System.EventHandler(this.Form2_Load);
 			this.groupBox1.ResumeLayout(false);
 			this.ResumeLayout(false);
 		}

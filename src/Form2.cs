@@ -63,7 +63,7 @@ namespace emailsgenerator
 			System.Diagnostics.Process.Start("http://www.vendor.example/softwares/wibwiz.html");	
 		}
 
-		private void Form11_Load(object sender, System.EventArgs e)
+		private void Form2_Load(object sender, System.EventArgs e)
 		{
 		
 		}
